@@ -284,6 +284,14 @@ namespace dalreRo
         internal Microsoft.Office.Tools.Ribbon.RibbonToggleButton toggleButton1;
         internal Microsoft.Office.Tools.Ribbon.RibbonToggleButton toggleButton2;
         internal Microsoft.Office.Tools.Ribbon.RibbonToggleButton toggleButton3;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton loginButton;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton continueButton;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton broadcastButton;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton prepublishButton;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton upgradeButton;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton aboutButton;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton helpButton;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton showBulletButton;
 
 
 

@@ -19,11 +19,12 @@ using dalreRo.capture;
 using dalreRo.models;
 using dalreRo.rest;
 using dalreRo.rest.data;
-using dalreRo.rules;
 using dalreRo.socket;
 using dalreRo.utils;
 using dalreRo.windows;
 using dalreRo.wpf;
+using Activity = dalreRo.rest.data.Activity;
+using File = System.IO.File;
 
 namespace dalreRo
 {
@@ -138,6 +139,33 @@ namespace dalreRo
 
         #endregion
 
+        private void ThisAddIn_Startup(object sender, System.EventArgs e)
+        {
+            XmlConfigurator.Configure();
+            config = new Config();
+            config.RefreshFromLocal();
+            RestBase.AddCommonHeaders();
+
+            Application.SlideShowBegin += Application_SlideShowBegin;
+            Application.SlideShowEnd += Application_SlideShowEnd;
+            Application.SlideShowNextSlide += Application_SlideShowNextSlide;
+            Application.PresentationBeforeClose += Application_PresentationBeforeClose;
+            Application.PresentationOpen += Application_PresentationOpen;
+            Application.AfterPresentationOpen += Application_AfterPresentationOpen;
+
+            PreloadMetroWindow();
+            Ribbon.UpdateBulletWindowPositions(config._bulletWindowPosition);
+
+            // 本地保存的登录仍有效时，恢复会话并连接socket
+            if (CheckUserLogin())
+            {
+                RestBase.AddSessionCookies();
+                RestBase.AddCsrfTokenHeader();
+                Ribbon.ShowUserInfo();
+                SocketIoInit();
+            }
+        }
+
         private void ThisAddIn_Shutdown(object sender, System.EventArgs e)
         {
             
@@ -232,10 +260,10 @@ namespace dalreRo
             context.File = adkstFile;
             Client clientInfo = new com.eltetor.eduproto.Client
             {
-                Userid = Globals.ThisAddIn.config._userId,
-                Nickname = Globals.ThisAddIn.config._nickname,
-                Alias = Globals.ThisAddIn.config._nickname,
-                PortraitQC = Globals.ThisAddIn.config._portrait
+                ClientID = (int)Globals.ThisAddIn.config._userId,
+                ClientNickname = Globals.ThisAddIn.config._nickname,
+                ClientUsername = Globals.ThisAddIn.config._nickname,
+                ClientPhotoID = Globals.ThisAddIn.config._portrait
             };
             context.ActivityAuthor = clientInfo;
         }
@@ -932,7 +960,7 @@ namespace dalreRo
                     window.Panes[2].Active != MsoTriState.msoCTrue &&
                     window.Panes[3].Active != MsoTriState.msoCTrue)
                 {
-                    index = ((Slide)window.View.Slide).SlideIndex;
+                    index = ((Microsoft.Office.Interop.PowerPoint.Slide)window.View.Slide).SlideIndex;
                 }
 
                 if (index == 0)

@@ -166,7 +166,7 @@ namespace dalreRo
         {
             Document document = new Document();
             PdfWriter copy = PdfWriter.GetInstance(document, new FileStream(singlePagePath, FileMode.Create));
-            copy.SetPdfVersion(PdfWriter.PDF_VERSION_1_7);
+            copy.PdfVersion = PdfWriter.VERSION_1_7;
             copy.CompressionLevel = PdfStream.BEST_COMPRESSION;
             copy.SetFullCompression();
             // The page size must be set before Open and NewPage so the first page takes the source

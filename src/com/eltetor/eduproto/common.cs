@@ -25,20 +25,29 @@ namespace com.eltetor.eduproto {
     static CommonReflection() {
       byte[] descriptorData = global::System.Convert.FromBase64String(
           string.Concat(
-            "Cgxjb21tb24ucHJvdG8SCGVkdXByb3RvGg1wcmVzZW5jZS5wcm90byK3AQoG",
-            "Q2xpZW50EhIKCkNsaWVudF9JRBgBIAEoBRIUCgxDbGllbnRfVGl0bGUYAiAB",
-            "KAkSFAoMQ2xpZW50X05pY2tuYW1lGAMgASgJEhUKDUNsaWVudF9QaG90b19J",
-            "RBgEIAEoCRIUCgxDbGllbnRfVXNlcm5hbWUYBSABKAkSEgoKQ2xpZW50X01v",
-            "YmlsZRgGIAEoCRIKCgJJUBgHIAEoCRIhCgZTdGF0dXMYCCABKA4yES5lZHVw",
-            "cm90by5TdGF0dXNCQgodY29tLmNpaWlkYXRhLmVkdXByb3RvLmNvbW1vbkII",
-            "eHhFZHVDb23qAhVjb20uY2lpaWRhdGEuZWR1cHJvdG9QAGIGcHJvdG8z"));
+            "Cgxjb21tb24ucHJvdG8SCGVkdXByb3RvGg5wcmVzZW5jZS5wcm90byLBAQoG",
+            "Q2xpZW50EhEKCUNsaWVudF9JRBgBIAEoBRIUCgxDbGllbnRfVGl0bGUYAiAB",
+            "KAkSFwoPQ2xpZW50X05pY2tuYW1lGAMgASgJEhcKD0NsaWVudF9QaG90b19J",
+            "RBgEIAEoCRIXCg9DbGllbnRfVXNlcm5hbWUYBSABKAkSFQoNQ2xpZW50X01v",
+            "YmlsZRgGIAEoCRIKCgJJUBgHIAEoCRIgCgZTdGF0dXMYCCABKA4yEC5lZHVw",
+            "cm90by5TdGF0dXMiiQEKB0NPTlRFWFQSDwoHZ3JvdXBJZBgBIAEoAxIRCgln",
+            "cm91cE5hbWUYAiABKAkSEgoKYWN0aXZpdHlJZBgDIAEoAxIcCgRmaWxlGAQg",
+            "ASgLMg4uZWR1cHJvdG8uRklMRRIoCg5hY3Rpdml0eUF1dGhvchgFIAEoCzIQ",
+            "LmVkdXByb3RvLkNsaWVudCJJCgRGSUxFEgsKA3VybBgBIAEoCRIKCgJpZBgC",
+            "IAEoAxIMCgRuYW1lGAMgASgJEgwKBHNpemUYBCABKAUSDAoEaGFzaBgFIAEo",
+            "CSI0CgVTTElERRIPCgdzbGlkZUlkGAEgASgFEg0KBWluZGV4GAIgASgFEgsK",
+            "A3VybBgDIAEoCUJAChxjb20uY2lpaWRhdGEuZWR1cHJvdG8uY29tbW9uQgh4",
+            "eEVkdUNvbaoCFWNvbS5jaWlpZGF0YS5lZHVwcm90b1AAYgZwcm90bzM="));
       // Dependencies are listed before this file's own types. Reading
       // PresenceReflection.Descriptor here runs that class's static setup first, so it is
       // initialised before this descriptor is built.
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
           new pbr::FileDescriptor[] { global::com.eltetor.eduproto.PresenceReflection.Descriptor, },
           new pbr::GeneratedClrTypeInfo(null, new pbr::GeneratedClrTypeInfo[] {
-            new pbr::GeneratedClrTypeInfo(typeof(global::com.eltetor.eduproto.Client), global::com.eltetor.eduproto.Client.Parser, new[]{ "ClientID", "ClientTitle", "ClientNickname", "ClientPhotoID", "ClientUsername", "ClientMobile", "IP", "Status" }, null, null, null)
+            new pbr::GeneratedClrTypeInfo(typeof(global::com.eltetor.eduproto.Client), global::com.eltetor.eduproto.Client.Parser, new[]{ "ClientID", "ClientTitle", "ClientNickname", "ClientPhotoID", "ClientUsername", "ClientMobile", "IP", "Status" }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::com.eltetor.eduproto.CONTEXT), global::com.eltetor.eduproto.CONTEXT.Parser, new[]{ "GroupId", "GroupName", "ActivityId", "File", "ActivityAuthor" }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::com.eltetor.eduproto.FILE), global::com.eltetor.eduproto.FILE.Parser, new[]{ "Url", "Id", "Name", "Size", "Hash" }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::com.eltetor.eduproto.SLIDE), global::com.eltetor.eduproto.SLIDE.Parser, new[]{ "SlideId", "Index", "Url" }, null, null, null)
           }));
     }
     #endregion
@@ -50,6 +59,7 @@ namespace com.eltetor.eduproto {
   /// 教师(学生)的信息
   /// </summary>
   public sealed partial class Client : pb::IMessage<Client> {
+    private static readonly pb::MessageParser<Client> _parser = new pb::MessageParser<Client>(() => new Client());
     /// <summary>
     /// Proto3 rules apply to every scalar field here. A value at its default (0, empty string, enum
     /// 0) is never written. A receiver therefore cannot tell a field that was never set from one
@@ -401,6 +411,470 @@ namespace com.eltetor.eduproto {
             // Assigns the field directly, so an enum number with no declared member is kept rather
             // than rejected.
             status_ = (global::com.eltetor.eduproto.Status) input.ReadEnum();
+            break;
+          }
+        }
+      }
+    }
+
+  }
+
+  public sealed class CONTEXT : pb::IMessage<CONTEXT> {
+    private static readonly pb::MessageParser<CONTEXT> _parser = new pb::MessageParser<CONTEXT>(() => new CONTEXT());
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pb::MessageParser<CONTEXT> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::com.eltetor.eduproto.CommonReflection.Descriptor.MessageTypes[1]; }
+    }
+
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public CONTEXT() {
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public CONTEXT(CONTEXT other) : this() {
+      groupId_ = other.groupId_;
+      groupName_ = other.groupName_;
+      activityId_ = other.activityId_;
+      File = other.file_ != null ? other.File.Clone() : null;
+      ActivityAuthor = other.activityAuthor_ != null ? other.ActivityAuthor.Clone() : null;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public CONTEXT Clone() {
+      return new CONTEXT(this);
+    }
+
+    /// <summary>Field number for the "groupId" field.</summary>
+    public const int GroupIdFieldNumber = 1;
+    private long groupId_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public long GroupId {
+      get { return groupId_; }
+      set {
+        groupId_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "groupName" field.</summary>
+    public const int GroupNameFieldNumber = 2;
+    private string groupName_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public string GroupName {
+      get { return groupName_; }
+      set {
+        groupName_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    /// <summary>Field number for the "activityId" field.</summary>
+    public const int ActivityIdFieldNumber = 3;
+    private long activityId_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public long ActivityId {
+      get { return activityId_; }
+      set {
+        activityId_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "file" field.</summary>
+    public const int FileFieldNumber = 4;
+    private global::com.eltetor.eduproto.FILE file_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public global::com.eltetor.eduproto.FILE File {
+      get { return file_; }
+      set {
+        file_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "activityAuthor" field.</summary>
+    public const int ActivityAuthorFieldNumber = 5;
+    private global::com.eltetor.eduproto.Client activityAuthor_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public global::com.eltetor.eduproto.Client ActivityAuthor {
+      get { return activityAuthor_; }
+      set {
+        activityAuthor_ = value;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override bool Equals(object other) {
+      return Equals(other as CONTEXT);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool Equals(CONTEXT other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (GroupId != other.GroupId) return false;
+      if (GroupName != other.GroupName) return false;
+      if (ActivityId != other.ActivityId) return false;
+      if (!object.Equals(File, other.File)) return false;
+      if (!object.Equals(ActivityAuthor, other.ActivityAuthor)) return false;
+      return true;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (GroupId != 0L) hash ^= GroupId.GetHashCode();
+      if (GroupName.Length != 0) hash ^= GroupName.GetHashCode();
+      if (ActivityId != 0L) hash ^= ActivityId.GetHashCode();
+      if (file_ != null) hash ^= File.GetHashCode();
+      if (activityAuthor_ != null) hash ^= ActivityAuthor.GetHashCode();
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void WriteTo(pb::CodedOutputStream output) {
+      if (GroupId != 0L) {
+        output.WriteRawTag(8);
+        output.WriteInt64(GroupId);
+      }
+      if (GroupName.Length != 0) {
+        output.WriteRawTag(18);
+        output.WriteString(GroupName);
+      }
+      if (ActivityId != 0L) {
+        output.WriteRawTag(24);
+        output.WriteInt64(ActivityId);
+      }
+      if (file_ != null) {
+        output.WriteRawTag(34);
+        output.WriteMessage(File);
+      }
+      if (activityAuthor_ != null) {
+        output.WriteRawTag(42);
+        output.WriteMessage(ActivityAuthor);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public int CalculateSize() {
+      int size = 0;
+      if (GroupId != 0L) {
+        size += 1 + pb::CodedOutputStream.ComputeInt64Size(GroupId);
+      }
+      if (GroupName.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(GroupName);
+      }
+      if (ActivityId != 0L) {
+        size += 1 + pb::CodedOutputStream.ComputeInt64Size(ActivityId);
+      }
+      if (file_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(File);
+      }
+      if (activityAuthor_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(ActivityAuthor);
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(CONTEXT other) {
+      if (other == null) {
+        return;
+      }
+      if (other.GroupId != 0L) {
+        GroupId = other.GroupId;
+      }
+      if (other.GroupName.Length != 0) {
+        GroupName = other.GroupName;
+      }
+      if (other.ActivityId != 0L) {
+        ActivityId = other.ActivityId;
+      }
+      if (other.file_ != null) {
+        if (file_ == null) {
+          file_ = new global::com.eltetor.eduproto.FILE();
+        }
+        File.MergeFrom(other.File);
+      }
+      if (other.activityAuthor_ != null) {
+        if (activityAuthor_ == null) {
+          activityAuthor_ = new global::com.eltetor.eduproto.Client();
+        }
+        ActivityAuthor.MergeFrom(other.ActivityAuthor);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(pb::CodedInputStream input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+        switch(tag) {
+          default:
+            input.SkipLastField();
+            break;
+          case 8: {
+            GroupId = input.ReadInt64();
+            break;
+          }
+          case 18: {
+            GroupName = input.ReadString();
+            break;
+          }
+          case 24: {
+            ActivityId = input.ReadInt64();
+            break;
+          }
+          case 34: {
+            if (file_ == null) {
+              file_ = new global::com.eltetor.eduproto.FILE();
+            }
+            input.ReadMessage(file_);
+            break;
+          }
+          case 42: {
+            if (activityAuthor_ == null) {
+              activityAuthor_ = new global::com.eltetor.eduproto.Client();
+            }
+            input.ReadMessage(activityAuthor_);
+            break;
+          }
+        }
+      }
+    }
+
+  }
+
+  public sealed class FILE : pb::IMessage<FILE> {
+    private static readonly pb::MessageParser<FILE> _parser = new pb::MessageParser<FILE>(() => new FILE());
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pb::MessageParser<FILE> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::com.eltetor.eduproto.CommonReflection.Descriptor.MessageTypes[2]; }
+    }
+
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public FILE() {
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public FILE(FILE other) : this() {
+      url_ = other.url_;
+      id_ = other.id_;
+      name_ = other.name_;
+      size_ = other.size_;
+      hash_ = other.hash_;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public FILE Clone() {
+      return new FILE(this);
+    }
+
+    /// <summary>Field number for the "url" field.</summary>
+    public const int UrlFieldNumber = 1;
+    private string url_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public string Url {
+      get { return url_; }
+      set {
+        url_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    /// <summary>Field number for the "id" field.</summary>
+    public const int IdFieldNumber = 2;
+    private long id_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public long Id {
+      get { return id_; }
+      set {
+        id_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "name" field.</summary>
+    public const int NameFieldNumber = 3;
+    private string name_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public string Name {
+      get { return name_; }
+      set {
+        name_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    /// <summary>Field number for the "size" field.</summary>
+    public const int SizeFieldNumber = 4;
+    private int size_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public int Size {
+      get { return size_; }
+      set {
+        size_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "hash" field.</summary>
+    public const int HashFieldNumber = 5;
+    private string hash_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public string Hash {
+      get { return hash_; }
+      set {
+        hash_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override bool Equals(object other) {
+      return Equals(other as FILE);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool Equals(FILE other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (Url != other.Url) return false;
+      if (Id != other.Id) return false;
+      if (Name != other.Name) return false;
+      if (Size != other.Size) return false;
+      if (Hash != other.Hash) return false;
+      return true;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (Url.Length != 0) hash ^= Url.GetHashCode();
+      if (Id != 0L) hash ^= Id.GetHashCode();
+      if (Name.Length != 0) hash ^= Name.GetHashCode();
+      if (Size != 0) hash ^= Size.GetHashCode();
+      if (Hash.Length != 0) hash ^= Hash.GetHashCode();
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void WriteTo(pb::CodedOutputStream output) {
+      if (Url.Length != 0) {
+        output.WriteRawTag(10);
+        output.WriteString(Url);
+      }
+      if (Id != 0L) {
+        output.WriteRawTag(16);
+        output.WriteInt64(Id);
+      }
+      if (Name.Length != 0) {
+        output.WriteRawTag(26);
+        output.WriteString(Name);
+      }
+      if (Size != 0) {
+        output.WriteRawTag(32);
+        output.WriteInt32(Size);
+      }
+      if (Hash.Length != 0) {
+        output.WriteRawTag(42);
+        output.WriteString(Hash);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public int CalculateSize() {
+      int size = 0;
+      if (Url.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(Url);
+      }
+      if (Id != 0L) {
+        size += 1 + pb::CodedOutputStream.ComputeInt64Size(Id);
+      }
+      if (Name.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(Name);
+      }
+      if (Size != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeInt32Size(Size);
+      }
+      if (Hash.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(Hash);
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(FILE other) {
+      if (other == null) {
+        return;
+      }
+      if (other.Url.Length != 0) {
+        Url = other.Url;
+      }
+      if (other.Id != 0L) {
+        Id = other.Id;
+      }
+      if (other.Name.Length != 0) {
+        Name = other.Name;
+      }
+      if (other.Size != 0) {
+        Size = other.Size;
+      }
+      if (other.Hash.Length != 0) {
+        Hash = other.Hash;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(pb::CodedInputStream input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+        switch(tag) {
+          default:
+            input.SkipLastField();
+            break;
+          case 10: {
+            Url = input.ReadString();
+            break;
+          }
+          case 16: {
+            Id = input.ReadInt64();
+            break;
+          }
+          case 26: {
+            Name = input.ReadString();
+            break;
+          }
+          case 32: {
+            Size = input.ReadInt32();
+            break;
+          }
+          case 42: {
+            Hash = input.ReadString();
             break;
           }
         }

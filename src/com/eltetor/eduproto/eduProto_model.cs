@@ -217,6 +217,22 @@ namespace com.eltetor.eduproto {
     /// 跳转事件
     /// </summary>
     [pbr::OriginalName("EVENT_JUMP")] EventJump = 5,
+    /// <summary>
+    /// 开始直播: alias of EVENT_LIVEON
+    /// </summary>
+    [pbr::OriginalName("EVENTSTART_BROADCAST", PreferredAlias = false)] EventstartBroadcast = 1,
+    /// <summary>
+    /// 结束直播: alias of EVENT_LIVEOFF
+    /// </summary>
+    [pbr::OriginalName("EVENTEND_BROADCAST", PreferredAlias = false)] EventendBroadcast = 2,
+    /// <summary>
+    /// 幻灯跳转: alias of EVENT_JUMP
+    /// </summary>
+    [pbr::OriginalName("EVENTSLIDE_JUMP", PreferredAlias = false)] EventslideJump = 5,
+    /// <summary>
+    /// 信息查询: MsgSysType QUERY, sent as MSGSYS.type
+    /// </summary>
+    [pbr::OriginalName("SYS_QUERY", PreferredAlias = false)] SysQuery = 40,
   }
 
   /// <summary>
@@ -263,6 +279,10 @@ namespace com.eltetor.eduproto {
     /// POST
     /// </summary>
     [pbr::OriginalName("POST")] Post = 1,
+    /// <summary>
+    /// ADMIN_TO_CLIENT
+    /// </summary>
+    [pbr::OriginalName("ADMIN_TO_CLIENT", PreferredAlias = false)] AdminToClient = 2,
   }
 
   /// <summary>

@@ -14,7 +14,7 @@ namespace com.eltetor.eduproto {
   /// (21). Every string defaults to empty and the list to empty, never null; only Context may be
   /// null.
   /// </summary>
-  public sealed class XXEDUMSG : pb::IMessage<XXEDUMSG> {
+  public sealed partial class XXEDUMSG : pb::IMessage<XXEDUMSG> {
     private static readonly pb::MessageParser<XXEDUMSG> _parser = new pb::MessageParser<XXEDUMSG>(() => new XXEDUMSG());
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public static pb::MessageParser<XXEDUMSG> Parser { get { return _parser; } }
@@ -29,10 +29,6 @@ namespace com.eltetor.eduproto {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     pbr::MessageDescriptor pb::IMessage.Descriptor {
       get { return Descriptor; }
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public XXEDUMSG() {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -358,7 +354,7 @@ namespace com.eltetor.eduproto {
   /// Holds only repeated message lists, each empty by default. An empty instance serializes to zero
   /// bytes.
   /// </summary>
-  public sealed class MSGCONTENT : pb::IMessage<MSGCONTENT> {
+  public sealed partial class MSGCONTENT : pb::IMessage<MSGCONTENT> {
     private static readonly pb::MessageParser<MSGCONTENT> _parser = new pb::MessageParser<MSGCONTENT>(() => new MSGCONTENT());
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public static pb::MessageParser<MSGCONTENT> Parser { get { return _parser; } }
@@ -371,10 +367,6 @@ namespace com.eltetor.eduproto {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     pbr::MessageDescriptor pb::IMessage.Descriptor {
       get { return Descriptor; }
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public MSGCONTENT() {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
