@@ -223,7 +223,6 @@ namespace Microsoft.Office.Interop.PowerPoint
     public class View
     {
         private readonly Presentation _presentation;
-        private int _slideIndex = 1;
 
         internal View(Presentation presentation)
         {
@@ -235,17 +234,10 @@ namespace Microsoft.Office.Interop.PowerPoint
             get { return PpViewType.ppViewNormal; }
         }
 
-        /// <summary>The selected slide (a Slide), or null when the deck has no slides.</summary>
+        /// <summary>The selected slide (a Slide): always the first, or null when the deck has no slides.</summary>
         public object Slide
         {
-            get { return _presentation.Slides.Count == 0 ? null : _presentation.Slides[_slideIndex]; }
-        }
-
-        /// <summary>Selects a slide in the editing window (1-based); the host uses it to pick one.</summary>
-        public void GotoSlide(int Index)
-        {
-            _presentation.Slides.Check(Index);
-            _slideIndex = Index;
+            get { return _presentation.Slides.Count == 0 ? null : _presentation.Slides[1]; }
         }
     }
 
