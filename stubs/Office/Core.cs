@@ -7,15 +7,12 @@ namespace Microsoft.Office.Core
     {
         msoTrue = -1,
         msoFalse = 0,
-        msoCTrue = 1,
-        msoTriStateMixed = -2,
-        msoTriStateToggle = -3
+        msoCTrue = 1
     }
 
     /// <summary>Size of a ribbon control.</summary>
     public enum RibbonControlSize
     {
-        RibbonControlSizeRegular = 0,
         RibbonControlSizeLarge = 1
     }
 }

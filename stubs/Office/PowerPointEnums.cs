@@ -17,21 +17,18 @@ namespace Microsoft.Office.Interop.PowerPoint
     /// <summary>File type written by Presentation.ExportAsFixedFormat.</summary>
     public enum PpFixedFormatType
     {
-        ppFixedFormatTypeXPS = 1,
         ppFixedFormatTypePDF = 2
     }
 
     /// <summary>Whether a fixed-format export is meant for the screen or for print.</summary>
     public enum PpFixedFormatIntent
     {
-        ppFixedFormatIntentScreen = 1,
         ppFixedFormatIntentPrint = 2
     }
 
     /// <summary>Order of slides on a handout page.</summary>
     public enum PpPrintHandoutOrder
     {
-        ppPrintHandoutVerticalFirst = 1,
         ppPrintHandoutHorizontalFirst = 2
     }
 

@@ -17,7 +17,6 @@ namespace Microsoft.Office.Interop.PowerPoint
     public class Presentation
     {
         private readonly Application _application;
-        private SlideShowWindow _slideShowWindow;
 
         internal Presentation(Application application, string fileName, bool readOnly)
         {
@@ -65,11 +64,11 @@ namespace Microsoft.Office.Interop.PowerPoint
         {
             get
             {
-                if (_slideShowWindow == null)
+                if (RunningShow == null)
                 {
                     throw new COMException("No slide show is running for this presentation.");
                 }
-                return _slideShowWindow;
+                return RunningShow;
             }
         }
 
@@ -100,9 +99,9 @@ namespace Microsoft.Office.Interop.PowerPoint
             {
                 return;
             }
-            if (_slideShowWindow != null)
+            if (RunningShow != null)
             {
-                _slideShowWindow.View.Exit();
+                RunningShow.View.Exit();
             }
             _application.Presentations.Remove(this);
             _application.OnClosed(this);
@@ -150,15 +149,8 @@ namespace Microsoft.Office.Interop.PowerPoint
             }
         }
 
-        internal void SetSlideShowWindow(SlideShowWindow window)
-        {
-            _slideShowWindow = window;
-        }
-
-        internal SlideShowWindow RunningShow
-        {
-            get { return _slideShowWindow; }
-        }
+        /// <summary>The window of the running show, or null.</summary>
+        internal SlideShowWindow RunningShow { get; set; }
 
         /// <summary>Hidden flags of the ppt/slides/slideN.xml parts, ordered by N.</summary>
         private static List<bool> ReadSlides(string fileName)
@@ -331,7 +323,7 @@ namespace Microsoft.Office.Interop.PowerPoint
                 throw new COMException("The presentation has no slides to show.");
             }
             var window = new SlideShowWindow(_presentation);
-            _presentation.SetSlideShowWindow(window);
+            _presentation.RunningShow = window;
             _presentation.Application.SlideShowWindows.Add(window);
             _presentation.Application.OnSlideShowBegin(window);
             _presentation.Application.OnSlideShowNextSlide(window);
@@ -413,7 +405,7 @@ namespace Microsoft.Office.Interop.PowerPoint
             }
             _ended = true;
             Presentation presentation = _window.Presentation;
-            presentation.SetSlideShowWindow(null);
+            presentation.RunningShow = null;
             presentation.Application.SlideShowWindows.Remove(_window);
             presentation.Application.OnSlideShowEnd(presentation);
         }

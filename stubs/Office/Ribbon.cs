@@ -32,15 +32,13 @@ namespace Microsoft.Office.Tools.Ribbon
     /// <summary>Whether a control's id names a custom control or a built-in Office one.</summary>
     public enum RibbonControlIdType
     {
-        Custom = 0,
         Office = 1
     }
 
     /// <summary>How a box lays out its items.</summary>
     public enum RibbonBoxStyle
     {
-        Horizontal = 0,
-        Vertical = 1
+        Horizontal = 0
     }
 
     /// <summary>The id of a tab.</summary>
