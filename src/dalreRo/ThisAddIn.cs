@@ -156,6 +156,19 @@ namespace dalreRo
             PreloadMetroWindow();
             Ribbon.UpdateBulletWindowPositions(config._bulletWindowPosition);
 
+            // 按本地保存的设置开启语音；ffmpeg.exe未部署时记录错误并继续启动
+            if (config.EnableAudio)
+            {
+                try
+                {
+                    EnableAudio();
+                }
+                catch (Exception error)
+                {
+                    log.Error(error.Message);
+                }
+            }
+
             // 本地保存的登录仍有效时，恢复会话并连接socket
             if (CheckUserLogin())
             {

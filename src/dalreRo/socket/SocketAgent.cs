@@ -156,6 +156,7 @@ namespace dalreRo.socket
                 this.OnConnectError();
                 this.OnReconnect();
             });
+            this.ConstructHandlers();
             return 0;
         }
 
@@ -169,17 +170,9 @@ namespace dalreRo.socket
                 this.OnDisconnect();
         }
 
-        /// <summary>
-        /// The message handler is registered only while the manager reports CLOSED or OPENING,
-        /// which keeps it from being added a second time on the same socket.
-        /// </summary>
         private void OnConnect()
         {
             this.connected = true;
-            Quobject.SocketIoClientDotNet.Client.Manager.ReadyStateEnum readyState = this.socket.Io().ReadyState;
-            if   (readyState == Quobject.SocketIoClientDotNet.Client.Manager.ReadyStateEnum.CLOSED
-                || readyState == Quobject.SocketIoClientDotNet.Client.Manager.ReadyStateEnum.OPENING)
-            this.ConstructHandlers();
         }
 
         /// <summary>
