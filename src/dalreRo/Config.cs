@@ -336,14 +336,13 @@ namespace dalreRo
 
                 if (imageBytes.Length != 0)
                 {
-                    System.Drawing.Image image;
                     using (MemoryStream ms = new MemoryStream(imageBytes))
+                    using (System.Drawing.Image image = Image.FromStream(ms))
                     {
-                        image = Image.FromStream(ms);
+                        // The image is copied into a new Bitmap while its stream is still open. The
+                        // portrait property setter is bypassed, so nothing is re-encoded or saved.
+                        portraitImage = new Bitmap(image);
                     }
-                    // The image is copied into a new Bitmap. The portrait property setter is
-                    // bypassed, so nothing is re-encoded or saved.
-                    portraitImage = new Bitmap(image);
                 }
             }
 
@@ -399,7 +398,7 @@ namespace dalreRo
         public void UpdateUserInfo(JObject userInfo)
         {
             _userId = (long)userInfo["id"];
-            _nickname = (string)userInfo["nickname"];
+            _nickname = (string)userInfo["nickname"] ?? "";
             // A missing or empty portrait_qc is normalized to "", which skips the download below.
             // Any previously loaded image is left in place.
             if ((string)userInfo["portrait_qc"] == null || (string)userInfo["portrait_qc"] == "")
@@ -422,13 +421,11 @@ namespace dalreRo
                 // Base64 PNG.
                 if (imageBuf != null && imageBuf.Length > 1)
                 {
-                    System.Drawing.Image image;
                     using (MemoryStream ms = new MemoryStream(imageBuf))
-
+                    using (System.Drawing.Image image = Image.FromStream(ms))
                     {
-                        image = Image.FromStream(ms);
+                        _portraitImage = new Bitmap(image);
                     }
-                    _portraitImage = new Bitmap(image);
                 }
             }
         }

@@ -178,11 +178,13 @@ namespace dalreRo
             }
             else
             {
-                // Resetting the bar and restoring the background controls leaves the hidden form
-                // ready for its next use.
+                // Resetting the bar, restoring the background controls and the window leaves the
+                // hidden form ready for its next use.
                 ProgressBarUpload.Value = 0;
                 ButtonSwitchBg.Visible = true;
+                ButtonSwitchBg.Enabled = true;
                 LabelBackgroundHint.Visible = true;
+                this.WindowState = FormWindowState.Normal;
                 this.Hide();
             }
         }

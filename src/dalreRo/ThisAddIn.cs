@@ -328,13 +328,14 @@ namespace dalreRo
 
             // Counts are merged on the UI thread. The message carries new votes, which are added
             // to what the window already shows: 3 understood, 1 not, plus a message with 2 and 1
-            // gives 5 and 2.
-            _broadcastStatusWindow.Dispatcher.InvokeAsync(() =>
+            // gives 5 and 2. The window is captured, as EndBroadcast may clear the field first.
+            BroadcastStatusWindow statusWindow = _broadcastStatusWindow;
+            statusWindow.Dispatcher.InvokeAsync(() =>
             {
-                Tuple<int, int> currInfo = _broadcastStatusWindow.GetSlideGetMissInfo(slideIndex);
+                Tuple<int, int> currInfo = statusWindow.GetSlideGetMissInfo(slideIndex);
                 int newUnd = currInfo.Item1 + newUnderstand;
                 int newMis = currInfo.Item2 + newMisunderstand;
-                _broadcastStatusWindow.UpdateSlideGetMissInfo(slideIndex, newUnd, newMis);
+                statusWindow.UpdateSlideGetMissInfo(slideIndex, newUnd, newMis);
             });
         }
 
@@ -427,10 +428,11 @@ namespace dalreRo
 
                     // Unlike MsgUnderstandHandler, a SlideInfo reply holds absolute totals, so
                     // they replace the window's values instead of adding to them.
-                    _broadcastStatusWindow.Dispatcher.InvokeAsync(() =>
+                    BroadcastStatusWindow statusWindow = _broadcastStatusWindow;
+                    statusWindow.Dispatcher.InvokeAsync(() =>
                     {
-                        _broadcastStatusWindow.OnlineCount = onlineCount;
-                        _broadcastStatusWindow.UpdateSlideGetMissInfo(slideIndex, getCount, missCount);
+                        statusWindow.OnlineCount = onlineCount;
+                        statusWindow.UpdateSlideGetMissInfo(slideIndex, getCount, missCount);
                     });
                     break;
                 default:
@@ -763,6 +765,8 @@ namespace dalreRo
                     catch (Exception e)
                     {
                         log.Error(e.Message);
+                        MessageBox.Show("保存失败：" + e.Message, Properties.Resources.CaptionPrompt);
+                        return;
                     }
 
                     ShowMsg.ShowMessageBoxTimeout("已保存", "提示", MessageBoxButtons.OK, 1000);

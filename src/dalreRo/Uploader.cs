@@ -171,7 +171,7 @@ namespace dalreRo
             copy.SetFullCompression();
             // The page size must be set before Open and NewPage so the first page takes the source
             // size.
-            document.SetPageSize(reader.GetPageSize(realSequence));
+            document.SetPageSize(reader.GetPageSizeWithRotation(realSequence));
             document.NewPage();
             document.Open();
 
@@ -208,11 +208,10 @@ namespace dalreRo
             int i = 0;
             foreach (Slide slide in slides)
             {
-                // 跳过隐藏页
-                if (presentation.Slides.Range(slide.index).SlideShowTransition.Hidden != MsoTriState.msoTrue)
+                // 跳过隐藏页，除非按配置包含隐藏页（与导出时的选择一致）
+                if (presentation.Slides.Range(slide.index).SlideShowTransition.Hidden != MsoTriState.msoTrue || Config.includeHidden)
                 {
-                    // current counts only uploaded visible slides, so the bar can stop short of
-                    // the top when hidden slides are in the list.
+                    // current counts the uploaded slides, hidden ones too when they are included.
                     current++;
                     rest.galridorFile.UploadToQiniu(slide);
 

@@ -28,7 +28,8 @@ namespace dalreRo.Device
 
         /// <summary>
         /// Takes the first quoted text on each line after the audio header. Lines without quotes
-        /// are skipped. Returns null when the header is missing or is the last line.
+        /// and "Alternative name" lines are skipped. Returns null when the header is missing or is
+        /// the last line.
         /// </summary>
         private static List<string> findDev(string errOut)
         {
@@ -55,9 +56,9 @@ namespace dalreRo.Device
             Regex r = new Regex("\"[^\"]*\"");
             for (int i = idx + 1; i < lines.Length; i++)
             {
-                // 匹配",并替换为空,再加入集合
+                // 匹配",并替换为空,再加入集合；Alternative name行是设备的内部标识，不是设备
                 string name = r.Match(lines[i]).Value.Replace("\"","");
-                if (name != "")
+                if (name != "" && !lines[i].Contains("Alternative name"))
                     names.Add(name);
             }
             return names;

@@ -71,13 +71,17 @@ namespace dalreRo.FFmpeg
                     }
                     string r = string.Empty;
                     System.IO.StreamReader sOut;
+                    // The stream that is not returned is drained in the background, or the child
+                    // blocks once that pipe is full and this call never returns.
                     if (GetOutputErr)
                     {
                         sOut = this.p.StandardError;
+                        this.p.BeginOutputReadLine();
                     }
                     else
                     {
                         sOut = this.p.StandardOutput;
+                        this.p.BeginErrorReadLine();
                     }
                     if (GetOutputAll)
                     {

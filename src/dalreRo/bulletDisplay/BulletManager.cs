@@ -27,8 +27,8 @@ namespace dalreRo.bulletDisplay
             _container = grid;
             // Lane count comes from the grid's rendered height at construction, so the grid must
             // already be laid out; e.g. 300 px gives 300/48 = 6, minus 1 = 5 lanes. A height under
-            // 96 px gives zero lanes or fewer.
-            _lines = (int)(grid.RenderSize.Height / LineHeight) - 1;
+            // 96 px, or a grid not yet laid out, gives one lane.
+            _lines = Math.Max((int)(grid.RenderSize.Height / LineHeight) - 1, 1);
             _isOccupied = new bool[_lines];
         }
 
@@ -62,12 +62,12 @@ namespace dalreRo.bulletDisplay
             double paddingLeft = 0.5 * _container.RenderSize.Width;
             // Starts at the grid's horizontal middle and travels until fully past the left edge by
             // another half-width; wider messages get a smaller speed ratio, e.g. width 100 gives
-            // 1.5/10 = 0.15.
+            // 1.5/10 = 0.15. An empty message (width 0) moves as one of width 1.
             var animation = new DoubleAnimation
             {
                 From = 0.5 * _container.RenderSize.Width,
                 To = -bullet.DesiredSize.Width - paddingLeft,
-                SpeedRatio = 1.5 / Math.Sqrt(bullet.DesiredSize.Width)
+                SpeedRatio = 1.5 / Math.Sqrt(Math.Max(bullet.DesiredSize.Width, 1))
             };
             animation.Completed += (s, e) =>
             {

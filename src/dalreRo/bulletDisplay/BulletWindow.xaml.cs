@@ -77,7 +77,8 @@ namespace dalreRo.bulletDisplay
 
         public void TestStart()
         {
-            // Each call creates a new timer without stopping an earlier one.
+            // Each call creates a new timer; an earlier one is disposed first, which stops it.
+            _timer?.Dispose();
             _timer = new System.Windows.Forms.Timer();
             _timer.Tick += new EventHandler(Timer_Elapsed);
             _timer.Enabled = true;

@@ -184,6 +184,7 @@ namespace dalreRo.windows
             _sessionId = null;
             LabelLoadingQrcode.Text = "二维码加载中，请稍候...";
             LabelLoadingQrcode.Show();
+            ImageQrcode.Image?.Dispose();
             ImageQrcode.Image = null;
 
             var buildQrRes = await Account.RefreshLoginQrcodeId();

@@ -59,8 +59,8 @@ namespace dalreRo.wpf
         /// </summary>
         private void ActivityListView_OnSelectionChanged(object sender, SelectionChangedEventArgs e)
         {
-            // Any selection change enables the button, and nothing disables it again.
-            BeginBroadcastButton.IsEnabled = true;
+            // The button is enabled only while an item is selected.
+            BeginBroadcastButton.IsEnabled = ActivityListView.SelectedIndex != -1;
         }
 
         /// <summary>
