@@ -9,7 +9,7 @@ namespace dalreRo
     public class FormQrcode : Form
     {
         private Label label2;
-        private PictureBox ImagePortrait;
+        private PictureBox ImageQrcode;
         private System.ComponentModel.IContainer components;
         private Label label1;
 
@@ -18,10 +18,10 @@ namespace dalreRo
             InitializeComponent();
         }
 
-        public FormQrcode(Bitmap imagePortrait, bool isUserQRCode = true)
+        public FormQrcode(Bitmap qrcodeImage, bool isUserQRCode = true)
         {
             InitializeComponent();
-            ImagePortrait.Image = imagePortrait;
+            ImageQrcode.Image = qrcodeImage;
             // True keeps the "my QR code" caption (label2). False keeps the app-download caption
             // (label1).
             if (isUserQRCode)
@@ -37,9 +37,9 @@ namespace dalreRo
         private void InitializeComponent()
         {
             this.label2 = new Label();
-            this.ImagePortrait = new PictureBox();
+            this.ImageQrcode = new PictureBox();
             this.label1 = new Label();
-            ((System.ComponentModel.ISupportInitialize)this.ImagePortrait).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)this.ImageQrcode).BeginInit();
             this.SuspendLayout();
             // 
             // label2
@@ -52,17 +52,17 @@ namespace dalreRo
             this.label2.TabIndex = 4;
             this.label2.Text = "我的二维码";
             // 
-            // ImagePortrait
+            // ImageQrcode
             // 
-            this.ImagePortrait.Image = Properties.Resources.imageLogin;
-            this.ImagePortrait.InitialImage = null;
-            this.ImagePortrait.Location = new Point(26, 21);
-            this.ImagePortrait.Margin = new Padding(0);
-            this.ImagePortrait.Name = "ImagePortrait";
-            this.ImagePortrait.Size = new Size(180, 180);
-            this.ImagePortrait.SizeMode = PictureBoxSizeMode.StretchImage;
-            this.ImagePortrait.TabIndex = 8;
-            this.ImagePortrait.TabStop = false;
+            this.ImageQrcode.Image = Properties.Resources.imageLogin;
+            this.ImageQrcode.InitialImage = null;
+            this.ImageQrcode.Location = new Point(26, 21);
+            this.ImageQrcode.Margin = new Padding(0);
+            this.ImageQrcode.Name = "ImageQrcode";
+            this.ImageQrcode.Size = new Size(180, 180);
+            this.ImageQrcode.SizeMode = PictureBoxSizeMode.StretchImage;
+            this.ImageQrcode.TabIndex = 8;
+            this.ImageQrcode.TabStop = false;
             // 
             // label1
             // 
@@ -78,7 +78,7 @@ namespace dalreRo
             // 
             this.ClientSize = new Size(234, 251);
             this.Controls.Add(this.label1);
-            this.Controls.Add(this.ImagePortrait);
+            this.Controls.Add(this.ImageQrcode);
             this.Controls.Add(this.label2);
             this.FormBorderStyle = FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
@@ -87,7 +87,7 @@ namespace dalreRo
             this.ShowIcon = false;
             this.StartPosition = FormStartPosition.CenterScreen;
             this.Text = "二维码";
-            ((System.ComponentModel.ISupportInitialize)this.ImagePortrait).EndInit();
+            ((System.ComponentModel.ISupportInitialize)this.ImageQrcode).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
         }

@@ -15,10 +15,10 @@ namespace dalreRo
             // fieldInfo is null for a value that names no single member, such as combined flags,
             // and the next line then throws.
             System.Reflection.FieldInfo fieldInfo = type.GetField(value.ToString());
-            var sourceento = fieldInfo.GetCustomAttributes(typeof(StringValue), false) as StringValue[];
-            if (sourceento.Length > 0)
+            var attributes = fieldInfo.GetCustomAttributes(typeof(StringValue), false) as StringValue[];
+            if (attributes.Length > 0)
             {
-                output = sourceento[0].Value;
+                output = attributes[0].Value;
             }
             return output;
         }

@@ -262,7 +262,7 @@ namespace dalreRo
             context.GroupId = activity.group;
             context.GroupName = activity.groupName;
             context.ActivityId = activity.activityId;
-            FILE adkstFile = new FILE()
+            FILE file = new FILE()
             {
                 Url = activity.survey.file.url,
                 Id = activity.fileId,
@@ -270,7 +270,7 @@ namespace dalreRo
                 Size = activity.survey.file.size,
                 Hash = activity.survey.file.checksum
             };
-            context.File = adkstFile;
+            context.File = file;
             Client clientInfo = new com.eltetor.eduproto.Client
             {
                 ClientID = (int)Globals.ThisAddIn.config._userId,
@@ -317,12 +317,12 @@ namespace dalreRo
             int slideIndex = slide.Index;
             int newUnderstand = 0;
             int newMisunderstand = 0;
-            foreach (UNDERSTAND uand in msgUnderstand.Understand)
+            foreach (UNDERSTAND understand in msgUnderstand.Understand)
             {
                 // Understand values other than these two are counted in neither total.
-                if (uand.Understand == UNDERSTANDTYPE.UUndersatood)
+                if (understand.Understand == UNDERSTANDTYPE.UUndersatood)
                     newUnderstand++;
-                if (uand.Understand == UNDERSTANDTYPE.UMisunderstood)
+                if (understand.Understand == UNDERSTANDTYPE.UMisunderstood)
                     newMisunderstand++;
             }
 
@@ -379,11 +379,11 @@ namespace dalreRo
         {
             try
             {
-                MSGSYS msgApply = (MSGSYS)obj;
-                if (msgApply.Type == MsgSysType.Query)
+                MSGSYS msgSys = (MSGSYS)obj;
+                if (msgSys.Type == MsgSysType.Query)
                 {
-                    MsgSysQuery query = msgApply.Query;
-                    MsgSysQueryHandler(msgApply, query);
+                    MsgSysQuery query = msgSys.Query;
+                    MsgSysQueryHandler(msgSys, query);
                 }
             }
             catch (Exception ex)
@@ -783,16 +783,16 @@ namespace dalreRo
             if (!result) return false;
             // Targets are collected first because closing a presentation while enumerating
             // Application.Presentations would change the collection being walked.
-            var dummyList = new List<Presentation>();
+            var otherPresentations = new List<Presentation>();
             foreach (Presentation p in Application.Presentations)
             {
                 if (p != ActivePresentation)
                 {
-                    dummyList.Add(p);
+                    otherPresentations.Add(p);
                 }
             }
 
-            foreach (Presentation p in dummyList)
+            foreach (Presentation p in otherPresentations)
             {
                 // Read-only presentations are closed without saving. If Save throws, the
                 // presentation is still closed after the error is logged.

@@ -128,7 +128,7 @@ namespace dalreRo
         {
 
             // 用于读取output pdf中被打印的页面
-            PdfReader titlePdfReader = new PdfReader(pdfPath);
+            PdfReader pdfReader = new PdfReader(pdfPath);
 
             List<Slide> slideLocalFiles = new List<Slide>();
             // 用于读取output pdf中的页面
@@ -146,7 +146,7 @@ namespace dalreRo
                     string singlePagePath =
                     tempDir + @"\" +
                     string.Format("{0}_{1}.PDF", presentation.Name, slidePosition);
-                    GenerateSinglePage(titlePdfReader, i, singlePagePath);
+                    GenerateSinglePage(pdfReader, i, singlePagePath);
 
                     slideLocalFiles.Add(new Slide(md5Hash, "PDF", singlePagePath, slidePosition));
                     i++;
@@ -156,8 +156,8 @@ namespace dalreRo
 
             // The reader is closed only after every page is copied, since each import reads from
             // it.
-            titlePdfReader.Close();
-            titlePdfReader.Dispose();
+            pdfReader.Close();
+            pdfReader.Dispose();
 
             return slideLocalFiles;
         }

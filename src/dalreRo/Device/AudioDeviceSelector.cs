@@ -15,10 +15,10 @@ namespace dalreRo.Device
         {
             var param = " -f dshow -list_devices true -i dummy -hide_banner";
             Console.WriteLine("\nparam={0}",param);
-            Executor it = new Executor(ExePathConfig.Instance.FFmpegPath, param);
-            it.GetOutputAll = true;
-            it.GetOutputErr = true;
-            string msg = it.Execute();
+            Executor executor = new Executor(ExePathConfig.Instance.FFmpegPath, param);
+            executor.GetOutputAll = true;
+            executor.GetOutputErr = true;
+            string msg = executor.Execute();
             Console.WriteLine("msg={0}",msg);
             List<String> names = findDev(msg);
             Console.WriteLine("names.len= {0}",names == null ? 0 : names.Count);

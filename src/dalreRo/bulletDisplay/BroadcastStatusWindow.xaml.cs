@@ -84,11 +84,11 @@ namespace dalreRo.bulletDisplay {
             // 910, so the left margin is 910-136-20 = 754 and the right margin is 910-110-20 =
             // 780.
             double borderStartPos = (Width - GetCountBorderWidth) / 2d - OnlineCountBorderWidth - 20;
-            double joinBorderWidth = (Width - GetCountBorderWidth) / 2d - MissCountBorderWidth - 20;
+            double borderEndPos = (Width - GetCountBorderWidth) / 2d - MissCountBorderWidth - 20;
             
             OnlineCountBorder.Margin = new Thickness(borderStartPos, 0, 0, 10);
             GetCountBorder.Margin = new Thickness(0, 0, 0, 10);
-            MissCountBorder.Margin = new Thickness(0, 0, joinBorderWidth, 10);
+            MissCountBorder.Margin = new Thickness(0, 0, borderEndPos, 10);
 
             _onlineCount = 0;
             // Capacity alone creates no elements. The loop fills them so the indexer works.

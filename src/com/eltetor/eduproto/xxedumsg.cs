@@ -50,7 +50,7 @@ namespace com.eltetor.eduproto {
       return new XXEDUMSG(this);
     }
 
-    /// <summary>Field number for the "rOuteType" field.</summary>
+    /// <summary>Field number for the "routeType" field.</summary>
     public const int RouteTypeFieldNumber = 1;
     private global::com.eltetor.eduproto.MsgRouteType routeType_ = 0;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
