@@ -752,7 +752,7 @@ namespace dalreRo
             }
 
             // Saved is read as MsoTriState. Only an explicit msoFalse counts as unsaved.
-            if ((MsoTriState)ActivePresentation.Saved == MsoTriState.msoFalse)
+            if (ActivePresentation.Saved == MsoTriState.msoFalse)
             {
                 if (MessageBox.Show("检测到当前ppt存在未保存的改动，是否保存后再上传？（文件上传完成后，新的改动不会同步到播放端。）",
                         Properties.Resources.CaptionPrompt, MessageBoxButtons.YesNo,
@@ -798,7 +798,7 @@ namespace dalreRo
                 // presentation is still closed after the error is logged.
                 if (p.ReadOnly != MsoTriState.msoTrue)
                 {
-                    if ((MsoTriState)p.Saved == MsoTriState.msoFalse)
+                    if (p.Saved == MsoTriState.msoFalse)
                     {
                         try
                         {

@@ -254,19 +254,16 @@ namespace dalreRo
 
             // 导出: 保存的文件名为:
             // temp\xxxx_eeeedd_1,temp\xxxx_eeeedd_2,... 扩展名一致
-            string tempDirJPG = tempDir;
             // SaveAs to JPG writes one numbered image per slide into this folder.
-            presentation.SaveAs(tempDirJPG, PpSaveAsFileType.ppSaveAsJPG, MsoTriState.msoFalse);
+            presentation.SaveAs(tempDir, PpSaveAsFileType.ppSaveAsJPG, MsoTriState.msoFalse);
 
             // 获取导出的文件命名规则，重写为temp\yyyy_eeee_ff_1,temp\yyyy_eeee_ff_2\,...一致
             string extension = "JPG";
             // The prefix comes from the first JPG found, so other JPG files already in the folder
             // can change it.
-            string prefix = GetFilePrefixInDir(tempDirJPG, extension);
+            string prefix = GetFilePrefixInDir(tempDir, extension);
 
             List<Slide> slideList = new List<Slide>();
-            // 统一从1开始（前端页面显示从1开始计数，这里改为）
-            int j = 1;
             // 由外向里枚举，1, 2, 3
             for (int slidePosition = 1; slidePosition <= number; slidePosition++)
             {
@@ -276,11 +273,10 @@ namespace dalreRo
                     // 上传文件的路径
                     // temp\eeee_ff_1
                     string realSequencePath =
-                        tempDirJPG + @"\" +
+                        tempDir + @"\" +
                         prefix + slidePosition + "." + extension;
 
                     slideList.Add(new Slide(md5Hash, extension, realSequencePath, slidePosition));
-                    j++;
                 }
 
             }
@@ -328,8 +324,6 @@ namespace dalreRo
                 System.IO.Directory.CreateDirectory(tempDir);
             }
 
-            string tempDirJPG = tempDir;
-
             List<Slide> slides = new List<Slide>();
             // 循环到第一张没有隐藏的slide
             for (int slidePosition = 1; slidePosition <= number; slidePosition++)
@@ -341,11 +335,9 @@ namespace dalreRo
                 if (slide.SlideShowTransition.Hidden != MsoTriState.msoTrue || Config.includeHidden)
                 {
 
-                    int realSequence = slidePosition;
-
                     string realSequencePath =
-                        tempDirJPG + @"\" +
-                        presentation.Name + "_" + realSequence + "_teaser." + "JPG";
+                        tempDir + @"\" +
+                        presentation.Name + "_" + slidePosition + "_teaser." + "JPG";
 
                     // Width and height 0 let PowerPoint export at its default size.
                     slide.Export(realSequencePath, "JPG", 0, 0);

@@ -159,7 +159,7 @@ namespace dalreRo.rest
                 StringEnum.GetStringValue(URIs.SwitchLiveOn) + activityId.ToString() + "/",
                 new JObject(new JProperty("status", 1))
                 );
-            return RSP.StatusCode == HttpStatusCode.OK ? true : false;
+            return RSP.StatusCode == HttpStatusCode.OK;
         }
 
         /// <summary>

@@ -122,8 +122,6 @@ namespace dalreRo.rest
             }
             catch (WebException e)
             {
-
-                HttpWebResponse errorResponse = (HttpWebResponse)e.Response;
                 ThisAddIn.log.Error("获取资源" + uri + "失败：" + e.Message);
                 return null;
             }
@@ -149,7 +147,6 @@ namespace dalreRo.rest
             }
             catch (WebException e)
             {
-                HttpWebResponse errorResponse = (HttpWebResponse)e.Response;
                 ThisAddIn.log.Error("Post请求" + uri + "失败：" + e.Message);
                 throw e;
             }

@@ -56,7 +56,7 @@ namespace dalreRo.rest
         {
             string uri = StringEnum.GetStringValue(URIs.ACCOUNT_LOGIN);
             IRestResponse RSP = await GetAsync(uri, null);
-            return RSP.StatusCode == HttpStatusCode.OK ? true : false;
+            return RSP.StatusCode == HttpStatusCode.OK;
         }
 
         /// <summary>
@@ -71,8 +71,7 @@ namespace dalreRo.rest
             {
                 try
                 {
-                    var result = (JObject)JArray.Parse(RSP.Content)[0];
-                    return result;
+                    return (JObject)JArray.Parse(RSP.Content)[0];
                 }
                 catch { return null; }
             }
@@ -83,7 +82,7 @@ namespace dalreRo.rest
         {
             string uri = StringEnum.GetStringValue(URIs.ACCOUNT_LOGOUT);
             IRestResponse RSP = await GetAsync(uri, null);
-            return RSP.StatusCode == HttpStatusCode.OK ? true : false;
+            return RSP.StatusCode == HttpStatusCode.OK;
         }
         public async static Task<bool> PreLogin()
         {

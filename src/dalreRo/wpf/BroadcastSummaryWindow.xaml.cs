@@ -43,8 +43,7 @@ namespace dalreRo.wpf
             }
 
             //summary
-            var summary = new BroadcastSummary(query);
-            _broadcastSummary = summary;
+            _broadcastSummary = new BroadcastSummary(query);
             GetMissListView.ItemsSource = _broadcastSummary.SlideSummaries;
 
             //controls
