@@ -54,7 +54,7 @@ namespace dalreRo.Rtmp
             {
                 StartInfo =
                 {
-                    FileName = ThisAddIn.GetExternalExeFilePath("\\Resources\\ffmpeg.exe"),
+                    FileName = ExePathConfig.Instance.FFmpegPath,
                            Arguments = " -f dshow -i audio=" + QuoteArgument(device) + " -vcodec libx264 -acodec aac -b:a 64k -strict -2 -f flv " + QuoteArgument(rtmpUrl),
                     UseShellExecute = false,
                     RedirectStandardError = true,
